@@ -1,9 +1,6 @@
 using System.Collections;
 using System.Collections.Generic;
 using UnityEngine;
-using System.Security.Cryptography;
-using System.Xml.XPath;
-using System.CodeDom.Compiler;
 
 
 /// <summary>
